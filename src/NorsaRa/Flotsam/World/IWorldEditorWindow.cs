@@ -5,9 +5,9 @@ namespace NorsaRa.Flotsam.World
     public interface IWorldEditorWindow
     {
         /// <summary>
-        /// The out parameter is named tileGenerator but receives any UnityEngine.Object type T.
+        /// The out parameter receives the data object, of any UnityEngine.Object type T.
         /// </summary>
-        bool TryGetDataObject<T>(out T tileGenerator) where T : UnityEngine.Object;
+        bool TryGetDataObject<T>(out T dataObject) where T : UnityEngine.Object;
 
         Vector2 ReturnWorldToWindowPosition(Vector2 worldPosition);
         float ReturnWorldToWindow(float value);
